@@ -6,11 +6,10 @@ using Telerik.Web.UI;
 public partial class Default : System.Web.UI.Page
 {
     /// <summary>
-    /// Filled only by test_Click1 on the postback that presses the button; a plain property is not
-    /// kept across requests, so on any other postback both filters are null.
+    /// Kept in view state for later postbacks.
     /// </summary>
-    public string FirstFilter { get; set; }
-    public string SecondFilter { get; set; }
+    public string FirstFilter { get { return (string)ViewState["FirstFilter"]; } set { ViewState["FirstFilter"] = value; } }
+    public string SecondFilter { get { return (string)ViewState["SecondFilter"]; } set { ViewState["SecondFilter"] = value; } }
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -32,11 +31,11 @@ public partial class Default : System.Web.UI.Page
         column2.CurrentFilterValue = SecondFilter;
 
         int categoryId;
-        // A non-numeric or empty first box gives "NULL", so the CategoryID comparison matches no
+        // An empty first box matches every ID; a non-numeric one gives "NULL", which matches no
         // row.
         string firstValue = int.TryParse(FirstFilter, NumberStyles.Integer, CultureInfo.InvariantCulture, out categoryId)
             ? categoryId.ToString(CultureInfo.InvariantCulture)
-            : "NULL";
+            : string.IsNullOrEmpty(FirstFilter) ? "[CategoryID]" : "NULL";
         // Doubling single quotes keeps the typed name inside the quoted LIKE pattern.
         string secondValue = (SecondFilter ?? string.Empty).Replace("'", "''");
 

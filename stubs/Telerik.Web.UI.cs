@@ -64,7 +64,7 @@ namespace Telerik.Web.UI
         {
             writer.Write("<table><tr>");
             foreach (GridColumn column in MasterTableView.Columns)
-                writer.Write("<th>{0} {1} {2}</th>", column.DataField, column.CurrentFilterFunction, HttpUtility.HtmlEncode(column.CurrentFilterValue));
+                writer.Write("<th>{0} {1}</th>", column.DataField, HttpUtility.HtmlEncode(column.CurrentFilterValue));
             foreach (DataRowView row in rows)
             {
                 writer.Write("</tr><tr>");
